@@ -1,0 +1,9 @@
+/// <summary>
+/// Positions in a guild, highest first.
+/// </summary>
+public enum GuildRole {
+	President,
+	VicePresident,
+	Elite,
+	Member
+}

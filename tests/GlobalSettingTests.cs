@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using Xunit;
+
+public class GlobalSettingTests {
+	[Fact]
+	public void NewSettingHoldsItsDefaults() {
+		GlobalSetting setting = new GlobalSetting();
+		Assert.Equal(new float[] {24f, 30f}, setting.practiceAI);
+		Assert.NotNull(setting.bannedCards);
+		Assert.Empty(setting.bannedCards);
+		Assert.Equal(new int[] {0, 0, 0}, setting.maxExp);
+		Assert.Null(setting.permissionExpel);				// no initializer
+	}
+
+	[Fact]
+	public void PermissionListsAnswerPerRole() {
+		GlobalSetting setting = new GlobalSetting();
+		setting.permissionExpel = new List<GuildRole> { GuildRole.President, GuildRole.VicePresident };
+		Assert.True(setting.permissionExpel.Contains(GuildRole.President));
+		Assert.True(setting.permissionExpel.Contains(GuildRole.VicePresident));
+		Assert.False(setting.permissionExpel.Contains(GuildRole.Elite));
+		Assert.False(setting.permissionExpel.Contains(GuildRole.Member));
+	}
+}
