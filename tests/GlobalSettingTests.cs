@@ -16,9 +16,9 @@ public class GlobalSettingTests {
 	public void PermissionListsAnswerPerRole() {
 		GlobalSetting setting = new GlobalSetting();
 		setting.permissionExpel = new List<GuildRole> { GuildRole.President, GuildRole.VicePresident };
-		Assert.True(setting.permissionExpel.Contains(GuildRole.President));
-		Assert.True(setting.permissionExpel.Contains(GuildRole.VicePresident));
-		Assert.False(setting.permissionExpel.Contains(GuildRole.Elite));
-		Assert.False(setting.permissionExpel.Contains(GuildRole.Member));
+		Assert.Contains(GuildRole.President, setting.permissionExpel);
+		Assert.Contains(GuildRole.VicePresident, setting.permissionExpel);
+		Assert.DoesNotContain(GuildRole.Elite, setting.permissionExpel);
+		Assert.DoesNotContain(GuildRole.Member, setting.permissionExpel);
 	}
 }
